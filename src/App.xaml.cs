@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RadMenuBound_WPF
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -10,6 +10,7 @@ namespace RadMenuBound_WPF
             // Loads the window's markup; named elements declared there are unset until this call
             // returns.
             InitializeComponent();
+            DataContext = new ZoomControl();
         }
     }
 }
